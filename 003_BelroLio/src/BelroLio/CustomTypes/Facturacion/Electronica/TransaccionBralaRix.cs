@@ -1,0 +1,17 @@
+namespace BelroLio.CustomTypes.Facturacion.Electronica
+{
+    public class TransaccionBralaRix
+    {
+        public string XmlTransaccion { get; set; }
+
+        public string XmlFactura { get; set; }
+
+        public string XmlFile { get; set; }
+
+        public string QrCode { get; set; }
+
+        public Transaccion Transaccion { get; set; }
+
+        public CuentaContableAsiento Factura { get; set; }
+    }
+}

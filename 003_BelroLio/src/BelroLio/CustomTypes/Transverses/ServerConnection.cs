@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BelroLio.CustomTypes.Transverses
+{
+    public class ServerConnection
+    {
+        public List<ConexionType> Connections { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using TorroVikControl.CustomType;
+using TorroVikControl.Logica.ResultAction;
+using TorroVikControl.Repositorio.Configuracion;
+
+namespace TorroVikControl.Logica.Configuracion
+{
+    public class ConfiguracionCorreoLogica                                             
+    {
+        private readonly ConfiguracionCorreoRepositorio _configuracionCorreoService;
+
+        public ConfiguracionCorreoLogica()
+        {
+            _configuracionCorreoService = new ConfiguracionCorreoRepositorio();
+        }
+
+        /// <summary>
+        /// busca y retorna un  configuracion por id de correo
+        /// </summary>
+        /// <param name="idCorreo"></param>
+        /// <param name="connectionString"></param>
+        /// <returns></returns>
+        public ResultadoAccion<ConfiguracionCorreo> GetConfiguracion(int idCorreo, string connectionString)
+        {
+            try
+            {
+                var resultadoAccion = new ResultadoAccion<ConfiguracionCorreo> { Error = false, Resultado = _configuracionCorreoService.GetConfiguracion(idCorreo, connectionString) };
+                return resultadoAccion;
+            }
+            catch (Exception)
+            {
+                var resultadoAccion = new ResultadoAccion<ConfiguracionCorreo> { Error = true , Mensaje = "Hubo un erro al consular, por favor intente mas tarde"};
+
+                return resultadoAccion;
+            }
+        }
+
+    }
+}
