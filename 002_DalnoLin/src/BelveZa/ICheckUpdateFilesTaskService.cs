@@ -16,7 +16,7 @@ namespace DalnoLin.BelveZa {
         System.Collections.Generic.Dictionary<string, byte[]> GetFilesByType(string type);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICheckUpdateFilesTaskService/GetActualizacionPorId", ReplyAction="http://tempuri.org/ICheckUpdateFilesTaskService/GetActualizacionPorIdResponse")]
-        DalnoLin.BelveZa.Actualizacion GetActualizacionPorId(int idactualizacion);
+        global::DalnoLin.BelveZa.Actualizacion GetActualizacionPorId(int idactualizacion);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICheckUpdateFilesTaskService/GetFilesByIdAct", ReplyAction="http://tempuri.org/ICheckUpdateFilesTaskService/GetFilesByIdActResponse")]
         System.Collections.Generic.Dictionary<string, byte[]> GetFilesByIdAct(int idact);

@@ -240,7 +240,7 @@ namespace DalnoLin.Logic
                 output = output.Replace("\"", "");
                 return output;
             }
-            return null;
+            return string.Empty;
         }
 
         public int GetExeVersion(string path)

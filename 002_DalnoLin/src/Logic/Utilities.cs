@@ -25,6 +25,13 @@ namespace DalnoLin.Logic
         {
             try
             {
+                var executepath = Path.GetDirectoryName(Application.ExecutablePath);
+                if (executepath == null)
+                    return;
+
+                Directory.CreateDirectory($@"{executepath}\Log");
+                var path = $@"{executepath}\Log\{(logname == string.Empty ? LogName : logname)}.wolog";
+                File.AppendAllText(path, $"{DateTime.Now:yyyy-MM-dd HH:mm:ss} {text}{Environment.NewLine}");
             }
             catch (Exception)
             {
