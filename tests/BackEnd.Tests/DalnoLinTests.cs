@@ -5,8 +5,16 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
+    [Collection("StandIns")]
     public class DalnoLinTests
     {
+        private readonly StandIns _standIns;
+
+        public DalnoLinTests(StandIns standIns)
+        {
+            _standIns = standIns;
+        }
+
         [Fact]
         public void LogIsWrittenAndRemovedWhenRemoveLogIsOn()
         {
@@ -31,7 +39,7 @@ namespace BackEnd.Tests
         [Fact]
         public void UpdateFilesDownloadsItsTypeThenStopsAtTheServiceManager()
         {
-            var data = StandIns.UpdateServer();
+            var data = _standIns.UpdateData;
             var logic = new UpdateLogic();
             Assert.Equal("1-3", logic.UpdateFiles(Path.GetTempPath()));
 

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using TorroVikControl.Logica.Log;
 using TorroVikControl.Logica.Recordatorio;
 using BelroLio.CustomTypes.Transverses;
 using BelroLio.Logic;
@@ -143,6 +142,10 @@ namespace BelroLio
         /// </summary>
         public void IniciarActualizacion()
         {
+            using (WoUpdateLogic woObjectLogic = new WoUpdateLogic())
+            {
+                woObjectLogic.StartUpdate();
+            }
         }
 
         [OperationBehavior]

@@ -9,6 +9,7 @@ namespace BelroLio.Repository
         private const string DbPasssord = "<db-password>";
         private const string Dbconex = @"Data Source={0};User ID={1};Password={2};Initial Catalog={3}";
         public static string PwdObjectsDatabase = "<objects-db-password>";
+        public const string ObjectsDatabase = "WoObjects";
         public string GetMasterConnection(string server)
         {
             var s = string.Format(Dbconex, server, Dbuser, DbPasssord, "master");

@@ -69,7 +69,6 @@ namespace BelroLio.Logic.Correos
 
                     SaveToLog(string.Format("Paso3 "));
                     envios.DeliveryMethod = SmtpDeliveryMethod.Network;
-                    envios.UseDefaultCredentials = true;
                     envios.Credentials = new NetworkCredential(usuario, passwrd);
                     SaveToLog(string.Format("Paso4 "));
                     envios.Host = host;

@@ -1,4 +1,4 @@
-using TorroVikControl.Repositorio.Conexion;
+using BelroLio.Repository;
 
 namespace TorroVikControl.Logica.Conexion
 {
@@ -6,9 +6,9 @@ namespace TorroVikControl.Logica.Conexion
     {
         public string GetConexion(string server, string database)
         {
-            return _conexion.GetConexion(server, database); 
+            return _conexion.GetDatabaseConnection(server, database); 
         }
 
-        private readonly ConexionRepositorio _conexion = new ConexionRepositorio();
+        private readonly Connection _conexion = new Connection();
     }
 }

@@ -1,6 +1,6 @@
 using System;
 
-namespace BelroLio.CustomTypes.Facturacion.Electronica
+namespace BelroLio.LorbeLor
 {
     public class TransaccionEvento
     {

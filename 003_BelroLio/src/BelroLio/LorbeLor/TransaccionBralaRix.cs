@@ -1,4 +1,6 @@
-namespace BelroLio.CustomTypes.Facturacion.Electronica
+using BelroLio.CustomTypes.Facturacion.Electronica;
+
+namespace BelroLio.LorbeLor
 {
     public class TransaccionBralaRix
     {

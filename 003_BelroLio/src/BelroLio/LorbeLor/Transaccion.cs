@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace BelroLio.CustomTypes.Facturacion.Electronica
+namespace BelroLio.LorbeLor
 {
     public class Transaccion
     {
