@@ -15,7 +15,7 @@ case "${1:-}" in
   control)
     dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" 14330 "$run/sql" &
     pids+=($!)
-    python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$run/mail" &
+    /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$run/mail" &
     pids+=($!)
     bin=$root/001_WoServiceControl/src/bin/Debug/net48
     mono-service --no-daemon -l:"$run/control.lock" -d:"$bin" "$bin/WoServiceControl.exe" ;;
