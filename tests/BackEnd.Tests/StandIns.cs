@@ -49,6 +49,10 @@ namespace BackEnd.Tests
             Start("mono", Path.Combine(Root, "stubs", "UpdateServer", "bin", "Debug", "net48", "UpdateServer.exe"),
                 "http://127.0.0.1:18080/CheckUpdateFilesTaskService " + UpdateData, "listening");
 
+            MailData = NewFolder("mail");
+            Start("/usr/bin/python3", "-m", "aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox " + MailData, null, "-u");
+            WaitForPort(2525);
+
             // The control service runs from a copy of its folder, with the test's own server list.
             ControlFolder = NewFolder("control");
             foreach (var file in Directory.GetFiles(Path.Combine(Root, "001_WoServiceControl", "src", "bin", "Debug", "net48")))
@@ -60,6 +64,9 @@ namespace BackEnd.Tests
         }
 
         public string ControlFolder { get; private set; }
+
+        /// <summary>The mail server's mailbox (Maildir).</summary>
+        public string MailData { get; private set; }
 
         public static T Channel<T>(string address)
         {
