@@ -5,7 +5,7 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 export MONO_IOMAP=all
 run=${RUN_DATA:-$root/.run}
-mkdir -p "$run/update" "$run/sql" "$run/mail"
+mkdir -p "$run/update" "$run/sql"
 dotnet build "$root/BackEnd.slnx" -v q -nologo >/dev/null
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT

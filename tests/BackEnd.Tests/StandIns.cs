@@ -49,7 +49,7 @@ namespace BackEnd.Tests
             Start("mono", Path.Combine(Root, "stubs", "UpdateServer", "bin", "Debug", "net48", "UpdateServer.exe"),
                 "http://127.0.0.1:18080/CheckUpdateFilesTaskService " + UpdateData, "listening");
 
-            MailData = NewFolder("mail");
+            MailData = Path.Combine(NewFolder("mail"), "Maildir");
             Start("/usr/bin/python3", "-m", "aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox " + MailData, null, "-u");
             WaitForPort(2525);
 

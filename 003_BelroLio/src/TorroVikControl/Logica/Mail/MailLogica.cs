@@ -42,6 +42,7 @@ namespace TorroVikControl.Logica.Mail
                     foreach (var d in copiaOculta) correo.Bcc.Add(d);
                     correo.Subject = asunto;
                     correo.Body = mensaje;
+                    correo.BodyEncoding = System.Text.Encoding.UTF8;
                     correo.IsBodyHtml = esHtml;
                     correo.Priority = prioridadAlta ? MailPriority.High : MailPriority.Normal;
                     if (!string.IsNullOrEmpty(rutaAdjunto)) correo.Attachments.Add(new Attachment(rutaAdjunto));
