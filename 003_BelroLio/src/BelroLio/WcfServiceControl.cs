@@ -23,7 +23,7 @@ namespace BelroLio
         public void SaveWprogToDatabase(string server, int version, bool replace)
         {
             var updateWprog = new UpdateWprogLogic();
-            updateWprog.SaveWprogToDatabase(server, version, "", false);
+            updateWprog.SaveWprogToDatabase(server, version, "", replace);
         }
 
         /// <summary>
