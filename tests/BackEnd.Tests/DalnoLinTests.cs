@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using DalnoLin.Logic;
 using Xunit;
@@ -34,6 +35,16 @@ namespace BackEnd.Tests
             var logic = new UpdateLogic();
             Assert.Equal(1, logic.GetExeVersion(typeof(UpdateLogic).Assembly.Location));
             Assert.Equal(0, logic.GetExeVersion(Path.Combine(Path.GetTempPath(), "no-existe.exe")));
+        }
+
+        [Fact]
+        public void OnlyFilesInsideTheTargetFolderAreReplaced()
+        {
+            // UpdateFiles' copy loop is behind StopService, which Mono can't pass: the rule is called directly.
+            var isInsideFolder = typeof(UpdateLogic).GetMethod("IsInsideFolder", BindingFlags.NonPublic | BindingFlags.Static);
+            var folder = Path.GetTempPath();
+            Assert.True((bool)isInsideFolder.Invoke(null, new object[] { folder, $"{folder}\\WoServiceControl.exe" }));
+            Assert.False((bool)isInsideFolder.Invoke(null, new object[] { folder, $"{folder}\\..\\fuera.exe" }));
         }
 
         [Fact]
