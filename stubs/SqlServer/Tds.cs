@@ -1,3 +1,5 @@
+// Part of the stand-in for SQL Server for running and testing this project (see Program.cs): writes the
+// TDS answers (login, results, errors, done).
 using System.Globalization;
 using System.Numerics;
 using System.Text;

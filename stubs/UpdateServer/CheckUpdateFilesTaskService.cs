@@ -1,3 +1,5 @@
+// Part of the stand-in for the update web service for running and testing this project: answers the
+// update calls from a data folder.
 using System;
 using System.Collections.Generic;
 using System.IO;

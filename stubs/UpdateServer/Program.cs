@@ -1,3 +1,5 @@
+// Part of the stand-in for the update web service for running and testing this project: hosts
+// CheckUpdateFilesTaskService over basicHttpBinding at the address it is given.
 using System;
 using System.ServiceModel;
 using System.Threading;
