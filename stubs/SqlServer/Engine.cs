@@ -1,3 +1,5 @@
+// Part of the stand-in for SQL Server for running and testing this project (see Program.cs): runs one
+// connection's SQL on its database's SQLite file and does BACKUP, RESTORE and sp_updatestats itself.
 using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
@@ -124,7 +126,6 @@ class Engine : IDisposable
                     {
                         null => raw.sqlite3_bind_null(st, i),
                         long l => raw.sqlite3_bind_int64(st, i, l),
-                        double d => raw.sqlite3_bind_double(st, i, d),
                         byte[] b => raw.sqlite3_bind_blob(st, i, b),
                         _ => raw.sqlite3_bind_text(st, i, v.ToString())
                     };

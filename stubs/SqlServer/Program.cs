@@ -97,7 +97,6 @@ class Session(TcpClient client)
                     engine.Run(Encoding.Unicode.GetString(data, skip, data.Length - skip), [], w, false);
                     break;
                 case 3: Rpc(data, w); break;
-                case 14: Transaction(data, w); break;
                 case 6: w.Done(0xFD, 0x20, 0, 0); break;
                 default: return;
             }
@@ -152,48 +151,29 @@ class Session(TcpClient client)
         engine.Run(sql, named, w, true);
     }
 
-    // One RPC parameter (status, TYPE_INFO, value) as what SQLite binds: long, double, string, byte[] or null
+    // One RPC parameter (status, TYPE_INFO, value) as what SQLite binds: long, string, byte[] or null.
+    // The project sends int, smallint, bit, datetime, nvarchar and varbinary.
     static object Param(BinaryReader r)
     {
         r.ReadByte();
         byte type = r.ReadByte();
         switch (type)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6F: case 0x6E: case 0x24:
+            case 0x26: case 0x68: case 0x6F:
                 r.ReadByte();
                 var b = r.ReadBytes(r.ReadByte());
                 if (b.Length == 0) return null;
                 return type switch
                 {
-                    0x26 => b.Length switch { 1 => (long)b[0], 2 => BitConverter.ToInt16(b), 4 => BitConverter.ToInt32(b), _ => BitConverter.ToInt64(b) },
+                    0x26 => (long)(b.Length == 2 ? BitConverter.ToInt16(b) : BitConverter.ToInt32(b)),
                     0x68 => b[0] != 0 ? 1L : 0L,
-                    0x6D => b.Length == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b),
-                    0x6F when b.Length == 4 => Tds.Text(new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))),
-                    0x6F => Tds.Text(new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0))),
-                    0x6E => (b.Length == 4 ? BitConverter.ToInt32(b) : (long)BitConverter.ToInt32(b) << 32 | BitConverter.ToUInt32(b, 4)) / 10000.0,
-                    _ => new Guid(b).ToString()
+                    _ => Tds.Text(new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0)))
                 };
-            case 0x6A: case 0x6C:
-                r.ReadBytes(2);
-                int scale = r.ReadByte();
-                var d = r.ReadBytes(r.ReadByte());
-                if (d.Length == 0) return null;
-                return (d[0] == 1 ? 1 : -1) * (double)new System.Numerics.BigInteger(d.AsSpan(1), true) / Math.Pow(10, scale);
-            case 0x28: case 0x2A:
-                int digits = type == 0x2A ? r.ReadByte() : 0;
-                var t = r.ReadBytes(r.ReadByte());
-                if (t.Length == 0) return null;
-                var day = new DateTime(1, 1, 1).AddDays(t[^3] | t[^2] << 8 | t[^1] << 16);
-                long units = 0;
-                for (int i = t.Length - 4; i >= 0; i--) units = units << 8 | t[i];
-                return Tds.Text(day.AddTicks(units * (long)Math.Pow(10, 7 - digits)));
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD: case 0x63: case 0x23: case 0x22:
-                bool binary = type is 0xA5 or 0xAD or 0x22, old = type is 0x63 or 0x23 or 0x22;
-                long max = old ? r.ReadInt32() : r.ReadUInt16();
-                if (!binary) r.ReadBytes(5);
-                var raw = old ? Long(r) : max == 0xFFFF ? Plp(r) : Short(r);
-                if (raw == null || binary) return raw;
-                return type is 0xE7 or 0xEF or 0x63 ? Encoding.Unicode.GetString(raw) : Encoding.Latin1.GetString(raw);
+            case 0xE7: case 0xA5:
+                int max = r.ReadUInt16();
+                if (type == 0xE7) r.ReadBytes(5);
+                var raw = max == 0xFFFF ? Plp(r) : Short(r);
+                return raw == null || type == 0xA5 ? raw : Encoding.Unicode.GetString(raw);
             default:
                 throw new Exception($"Parameter type 0x{type:X2} is not supported by the SQL Server stand-in.");
         }
@@ -201,23 +181,11 @@ class Session(TcpClient client)
 
     static byte[] Short(BinaryReader r) => r.ReadUInt16() is var n && n == 0xFFFF ? null : r.ReadBytes(n);
 
-    static byte[] Long(BinaryReader r) => r.ReadInt32() is var n && n == -1 ? null : r.ReadBytes(n);
-
     static byte[] Plp(BinaryReader r)
     {
         if (r.ReadUInt64() == ulong.MaxValue) return null;
         var value = new MemoryStream();
         for (int n; (n = r.ReadInt32()) != 0;) value.Write(r.ReadBytes(n));
         return value.ToArray();
-    }
-
-    // Transaction manager request: 5 begin, 7 commit, 8 rollback
-    void Transaction(byte[] data, Tds w)
-    {
-        int kind = BitConverter.ToUInt16(data, BitConverter.ToInt32(data, 0));
-        engine.Exec(kind == 5 ? "BEGIN" : kind == 7 ? "COMMIT" : "ROLLBACK");
-        byte[] id = [8, 1, 0, 0, 0, 0, 0, 0, 0], none = [0];
-        w.EnvChange(kind == 5 ? 8 : kind == 7 ? 9 : 10, kind == 5 ? id : none, kind == 5 ? none : id);
-        w.Done(0xFD, 0, 0, 0);
     }
 }

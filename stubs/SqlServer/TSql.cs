@@ -1,3 +1,5 @@
+// Part of the stand-in for SQL Server for running and testing this project (see Program.cs): turns the
+// project's T-SQL into SQLite statements.
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -7,18 +9,13 @@ static class TSql
 {
     const RegexOptions I = RegexOptions.IgnoreCase | RegexOptions.Singleline;
     static readonly Regex Token = new(@"""(?:[^""]|"""")*""|\u0003[^\u0003]*\u0003|[\w@#$\u0001\u0002]+|\s+|.", I);
-    static readonly string[] Starts = ["SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "EXEC", "EXECUTE", "BACKUP", "RESTORE", "TRUNCATE", "SET"];
+    static readonly string[] Starts = ["SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "EXEC", "EXECUTE", "BACKUP", "RESTORE", "TRUNCATE", "SET"];
     static readonly (string, string)[] Rules =
     [
         (@"(?<![\w"".])(?:dbo|""dbo"")\s*\.\s*", ""),
-        (@"\bGETDATE\s*\(\s*\)", "(strftime('%Y-%m-%d %H:%M:%f','now','localtime'))"),
-        (@"\bGETUTCDATE\s*\(\s*\)", "(strftime('%Y-%m-%d %H:%M:%f','now'))"),
         (@"\bISNULL\s*\(", "IFNULL("),
-        (@"\bLEN\s*\(", "LENGTH("),
-        (@"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", "last_insert_rowid()"),
+        (@"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()"),
         (@"""?\b(?:BIG|SMALL|TINY)?INT(?:EGER)?""?\s+(?:NOT\s+NULL\s+)?IDENTITY\s*(?:\(\s*\d+\s*,\s*\d+\s*\))?(?:\s+NOT\s+NULL)?\s+PRIMARY\s+KEY", "INTEGER PRIMARY KEY AUTOINCREMENT"),
-        (@"\s+(?:NON)?CLUSTERED\b", ""),
-        (@"\bWITH\s*\(\s*NOLOCK\s*\)", ""),
         (@"\(\s*MAX\s*\)", "(2147483647)"),
         (@"\b(SELECT\s+(?:DISTINCT\s+)?)TOP\s*(?:\(\s*([^()]+?)\s*\)|(\d+|@\w+))", "$1\u0003$2$3\u0003"),
     ];
@@ -78,9 +75,7 @@ static class TSql
             string t = m.Value, u = t.ToUpperInvariant();
             if (char.IsWhiteSpace(t[0])) { sb.Append(t); continue; }
             if (t == ";" && depth == 0) { End(); continue; }
-            bool joined = prev is "UNION" or "ALL" or "EXCEPT" or "INTERSECT" or "AS"
-                || prev is "ON" or "AFTER" or "FOR" or "OF" && u is "UPDATE" or "DELETE" or "INSERT"
-                || u == "SELECT" && first is "INSERT" or "WITH" && !body || u is "DROP" or "ALTER" && first == "ALTER" || u == "SET" && first == "UPDATE";
+            bool joined = prev == "AS" || u == "SELECT" && first is "INSERT" or "WITH" && !body || u == "SET" && first == "UPDATE";
             if (depth == 0 && first != null && Starts.Contains(u) && !joined) End();
             if (t[0] == '\u0003') { limits[depth] = t.Trim('\u0003'); continue; }
             if (t == "(") depth++;
@@ -107,7 +102,7 @@ static class TSql
         foreach (Match t in Token.Matches(sql, m.Length))
         {
             var u = t.Value.ToUpperInvariant();
-            if (depth == 0 && u is "FROM" or "WHERE" or "GROUP" or "ORDER" or "UNION" or "LIMIT") break;
+            if (depth == 0 && u is "FROM" or "WHERE" or "GROUP" or "ORDER" or "LIMIT") break;
             if (u == "(") depth++;
             if (u == ")") depth--;
             if (depth == 0 && u == ",") { items.Add(item.ToString()); item.Clear(); }
