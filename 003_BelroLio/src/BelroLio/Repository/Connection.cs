@@ -1,3 +1,5 @@
+using System.Configuration;
+
 namespace BelroLio.Repository
 {
     ///<summary>
@@ -5,10 +7,10 @@ namespace BelroLio.Repository
     /// </summary>
     public class Connection
     {
-        private const string Dbuser = "sa";
-        private const string DbPasssord = "<db-password>";
+        private static readonly string Dbuser = ConfigurationManager.AppSettings["Db.User"];
+        private static readonly string DbPasssord = ConfigurationManager.AppSettings["Db.Password"];
         private const string Dbconex = @"Data Source={0};User ID={1};Password={2};Initial Catalog={3}";
-        public static string PwdObjectsDatabase = "<objects-db-password>";
+        public static string PwdObjectsDatabase = ConfigurationManager.AppSettings["Db.PwdObjectsDatabase"];
         public const string ObjectsDatabase = "WoObjects";
         public string GetMasterConnection(string server)
         {
