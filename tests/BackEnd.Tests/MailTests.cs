@@ -72,7 +72,7 @@ namespace BackEnd.Tests
             Assert.Contains("filename=uno.txt\n\n" + Convert.ToBase64String(Encoding.ASCII.GetBytes("adjunto uno")), primero);
             Assert.DoesNotContain("dos.txt", primero);
             Assert.Contains("filename=dos.txt\n\n" + Convert.ToBase64String(Encoding.ASCII.GetBytes("adjunto dos")), segundo);
-            var log = File.ReadAllText(Path.Combine(_standIns.ControlFolder, "Log", "pruebaCorreo.wolog"));
+            var log = Directory.GetFiles(Path.Combine(_standIns.ControlFolder, "Log"), "pruebaCorreo2*.wolog").Select(File.ReadAllText).Single(l => l.Contains($"to: a@{db}"));
             Assert.Equal(2, log.Substring(log.IndexOf($"to: a@{db}", StringComparison.Ordinal)).Split('\n').Count(l => l.EndsWith("Finalizo")));
         }
 
@@ -97,10 +97,10 @@ namespace BackEnd.Tests
             var prueba = mails.Single(m => m.Contains($"To: jefe@{db}.test\n") && m.Contains("Subject: Prueba\n"));
             var contrato = mails.Single(m => m.Contains($"To: rrhh@{db}.test\n") && m.Contains("Subject: Contrato\n"));
             Assert.Contains("<h1>Prueba ACME</h1><table><tr", prueba);
-            Assert.Contains($">Ana Ruiz </td><td width=\"290\" height=\"20\" align=\"center\" bgcolor=#FFFFFF>{Fecha(0)}</td>", prueba);
-            Assert.Contains($">Juan Carlos Perez </td><td width=\"290\" height=\"20\" align=\"center\" bgcolor=#F2F2F2>{Fecha(5)}</td>", prueba);
+            Assert.Contains($">Ana Ruiz</td><td width=\"290\" height=\"20\" align=\"center\" bgcolor=#FFFFFF>{Fecha(0)}</td>", prueba);
+            Assert.Contains($">Juan Carlos Perez</td><td width=\"290\" height=\"20\" align=\"center\" bgcolor=#F2F2F2>{Fecha(5)}</td>", prueba);
             Assert.Contains("<h1>Contrato ACME</h1><table><tr", contrato);
-            Assert.Contains($">Juan Carlos Perez </td><td width=\"290\" height=\"20\" align=\"center\" bgcolor=#FFFFFF>{Fecha(15)}</td>", contrato);
+            Assert.Contains($">Juan Carlos Perez</td><td width=\"290\" height=\"20\" align=\"center\" bgcolor=#FFFFFF>{Fecha(15)}</td>", contrato);
             Assert.All(mails, m => Assert.DoesNotContain("{", m));
             Assert.All(new[] { "Luis", "Eva", "Pedro" }, n => Assert.DoesNotContain(n, prueba + contrato));
             Assert.Equal(new object[] { 1, 2, 1 }, StandIns.Query(db, "SELECT Id FROM RecordatorioEnviado ORDER BY IdRecordatorioTipo, Id").ToArray());

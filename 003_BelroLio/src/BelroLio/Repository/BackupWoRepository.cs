@@ -96,6 +96,12 @@ namespace BelroLio.Repository
                 if (res.HasRows)
                     while (res.Read())
                     {
+                        if (i == rdsFiles.GetLength(0))
+                        {
+                            var mayor = new string[i * 2, 3];
+                            Array.Copy(rdsFiles, mayor, rdsFiles.Length);
+                            rdsFiles = mayor;
+                        }
                         rdsFiles[i, 0] = res.GetSqlString(0).Value;
                         rdsFiles[i, 1] = res.GetSqlString(2).Value;
                         rdsFiles[i, 2] = res.GetSqlString(3).IsNull ? "" : res.GetSqlString(3).Value;

@@ -18,7 +18,7 @@ namespace BelroLio.Logic.Correos
 
         public void sendMail(string mailto, string asunto, string cuerpo, string rutaAdjunto, int emisor, string server, string database)
         {
-            Logname = string.Format("pruebaCorreo", DateTime.Now.ToString("yyyyMMddhhmmss"));
+            Logname = string.Format("pruebaCorreo{0}", DateTime.Now.ToString("yyyyMMddhhmmss"));
             EnviarMail(mailto, asunto, cuerpo, rutaAdjunto, emisor, server, database);
         }
 
@@ -88,6 +88,8 @@ namespace BelroLio.Logic.Correos
                     for (int i = 0; i < mails.Length; i++)
                     {
                         correos.To.Clear();
+                        foreach (var adjunto in correos.Attachments)
+                            adjunto.Dispose();
                         correos.Attachments.Clear();
                         var DestinosTemp = repository.GetCorreosDestino(mails[i]);
                         for (int j = 0; j < DestinosTemp.Length; j++)
@@ -110,13 +112,16 @@ namespace BelroLio.Logic.Correos
                         envios.Send(correos);
                         SaveToLog(string.Format("Finalizo"));
                     } //FOR
-
-                    correos.Dispose();
                 }
                 catch (Exception ex)
                 {
                     SaveToLog(string.Format("Error: " + ex.Message));
                     funciono = false;
+                }
+                finally
+                {
+                    correos.Attachments.Dispose();
+                    correos.Dispose();
                 }
                 return funciono;
             }

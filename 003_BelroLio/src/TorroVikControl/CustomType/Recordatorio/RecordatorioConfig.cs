@@ -26,7 +26,7 @@ namespace TorroVikControl.CustomType.Recordatorio
                     text = text + char.ToUpper(text2[0]).ToString() + text2.Substring(1, text2.Length - 1) + " ";
                 }
             }
-            return text;
+            return text.TrimEnd();
         }
         public static Dictionary<string, string> Errores = new Dictionary<string, string>();
 

@@ -8,6 +8,6 @@ namespace TorroVikControl.CustomType.Recordatorio
         public string TipoRecordatorio { get; set; }
 
         public List<RecordatorioConfiguracionCT> RecordatorioConfiguracion { get; set; }
-        public List<RecordatorioTipoCT> RecordatoriosEnviados { get; set; }
+        public List<RecordatorioEnviadoCT> RecordatoriosEnviados { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace BelroLio.CustomTypes.Facturacion.Electronica
         public static readonly PeruTipoTributo Exportacion = new PeruTipoTributo("9995", "EXPORTACIÓN", "EXPORTACIÓN", "FRE", "G");
         public static readonly PeruTipoTributo Gratuito = new PeruTipoTributo("9996", "GRATUITO", "GRATUITO", "FRE", "Z");
         public static readonly PeruTipoTributo Exonerado = new PeruTipoTributo("9997", "EXONERADO", "EXONERADO", "VAT", "E");
-        public static readonly PeruTipoTributo Inafecto = new PeruTipoTributo("9998", "INAFECTO", "INAFECTO", "FRE", "0");
+        public static readonly PeruTipoTributo Inafecto = new PeruTipoTributo("9998", "INAFECTO", "INAFECTO", "FRE", "O");
         public static readonly PeruTipoTributo OtrosConceptos = new PeruTipoTributo("9999", "OTROS", "OTROS CONCEPTOS DE PAGO", "OTH", "S");
 
         public string Code { get; }
