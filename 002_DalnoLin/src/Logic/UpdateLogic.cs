@@ -132,22 +132,28 @@ namespace DalnoLin.Logic
 
                 Thread.Sleep(3000);
 
-                foreach (var fl in files.ToList())
+                try
                 {
-                    var pathorg = $"{path}\\{fl.Key}";
-                    if (!IsInsideFolder(path, pathorg))
+                    foreach (var fl in files.ToList())
                     {
-                        Utilities.SetLogText("skipped file : " + fl.Key);
-                        continue;
+                        var pathorg = $"{path}\\{fl.Key}";
+                        if (!IsInsideFolder(path, pathorg))
+                        {
+                            Utilities.SetLogText("skipped file : " + fl.Key);
+                            continue;
+                        }
+                        if (File.Exists(pathorg))
+                        {
+                            File.Delete(pathorg);
+                        }
+                        if (!ByteArrayToFile(pathorg, fl.Value))
+                            return "1-4";
                     }
-                    if (File.Exists(pathorg))
-                    {
-                        File.Delete(pathorg);
-                    }
-                    ByteArrayToFile(pathorg, fl.Value);
                 }
-
-                StartService();
+                finally
+                {
+                    StartService();
+                }
 
                 return string.Empty;
             }
@@ -176,9 +182,10 @@ namespace DalnoLin.Logic
         {
             try
             {
-                var fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
-                fileStream.Write(bytesWProg, 0, bytesWProg.Length);
-                fileStream.Close();
+                using (var fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+                {
+                    fileStream.Write(bytesWProg, 0, bytesWProg.Length);
+                }
                 return true;
             }
             catch (Exception)
@@ -231,14 +238,16 @@ namespace DalnoLin.Logic
         public static string GetPathOfService(string serviceName)
         {
             var wmiQuery = new WqlObjectQuery($"SELECT * FROM Win32_Service WHERE Name = '{serviceName}'");
-            var searcher = new ManagementObjectSearcher(wmiQuery);
-            var tt = searcher.Get();
-            foreach (var o in tt)
+            using (var searcher = new ManagementObjectSearcher(wmiQuery))
+            using (var tt = searcher.Get())
             {
-                var queryObj = (ManagementObject) o;
-                var output = queryObj.GetPropertyValue("PathName").ToString();
-                output = output.Replace("\"", "");
-                return output;
+                foreach (var o in tt)
+                {
+                    var queryObj = (ManagementObject) o;
+                    var output = queryObj.GetPropertyValue("PathName").ToString();
+                    output = output.Replace("\"", "");
+                    return output;
+                }
             }
             return string.Empty;
         }
