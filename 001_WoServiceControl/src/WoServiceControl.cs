@@ -130,6 +130,7 @@ namespace WoServiceControl
         private readonly Timer _timerWoStartIns = new Timer();
         public long TimeToInstance;
         public bool InProgress;
+        private readonly object _inProgressLock = new object();
 
         /// <summary>
         /// Required designer variable.
@@ -155,11 +156,10 @@ namespace WoServiceControl
 
         private void TimerWoStartOnElapsed(object sender, ElapsedEventArgs elapsedEventArgs)
         {
-            TimeToInstance += 1000;
             // TimeToInstance grows by 1000 per tick and is compared with ==, so instance start and
             // the first update run exactly once, on the tenth tick (about 10 s after start), and
-            // never again while the counter keeps rising.
-            if (TimeToInstance == 10000) //10 segundos
+            // never again while the counter keeps rising. The add is atomic, as ticks may overlap.
+            if (System.Threading.Interlocked.Add(ref TimeToInstance, 1000) == 10000) //10 segundos
             {
                 new InstanceSqlLogic().StartLorriVelInstances();
                 StartUpdateObjects();
@@ -182,13 +182,21 @@ namespace WoServiceControl
             // System.Timers.Timer raises Elapsed on thread-pool threads, so a slow tick can
             // overlap the next one every 30 s. The flag makes a later tick skip statistics while
             // an earlier run is still busy. Only this block is guarded; the three calls above run
-            // on every tick.
-            if (InProgress != false) return;
-            InProgress = true;
-            // An exception here leaves InProgress true, so statistics maintenance is skipped on
-            // every later tick.
-            new Mantenimiento().StartStatics();
-            InProgress = false;
+            // on every tick. The flag is tested and set under a lock, and cleared even when
+            // statistics maintenance throws.
+            lock (_inProgressLock)
+            {
+                if (InProgress != false) return;
+                InProgress = true;
+            }
+            try
+            {
+                new Mantenimiento().StartStatics();
+            }
+            finally
+            {
+                InProgress = false;
+            }
         }
 
         #endregion
@@ -300,15 +308,16 @@ namespace WoServiceControl
     {
         private static void Main()
         {
-            // Any startup exception is swallowed, so the process exits without reporting it.
+            // A startup exception is written to Log\ServiceLog.wolog before the process exits.
             try
             {
                 ServiceBase[] oServicesToRun;
                 oServicesToRun = new ServiceBase[] { new WoServiceControl() };
                 ServiceBase.Run(oServicesToRun);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Transversales.SetLogText(e.ToString(), "ServiceLog");
             }
         }
     }
