@@ -17,11 +17,11 @@ case "${1:-}" in
     pids+=($!)
     /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$run/mail" &
     pids+=($!)
-    bin=$root/001_WoServiceControl/src/bin/Debug/net48
+    bin=$root/WoServiceControl/bin/Debug/net48
     mono-service --no-daemon -l:"$run/control.lock" -d:"$bin" "$bin/WoServiceControl.exe" ;;
   dalnolin)
-    bin=$root/002_DalnoLin/src/bin/Debug/net48
+    bin=$root/DalnoLin/bin/Debug/net48
     mono-service --no-daemon -l:"$run/dalnolin.lock" -d:"$bin" "$bin/DalnoLin.exe" ;;
-  init) mono "$root/002_DalnoLin/src/bin/Debug/net48/DalnoLin.exe" init ;;
+  init) mono "$root/DalnoLin/bin/Debug/net48/DalnoLin.exe" init ;;
   *) echo "usage: $0 control | dalnolin | init" >&2; exit 2 ;;
 esac

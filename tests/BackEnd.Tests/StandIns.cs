@@ -55,7 +55,7 @@ namespace BackEnd.Tests
 
             // The control service runs from a copy of its folder, with the test's own server list.
             ControlFolder = NewFolder("control");
-            foreach (var file in Directory.GetFiles(Path.Combine(Root, "001_WoServiceControl", "src", "bin", "Debug", "net48")))
+            foreach (var file in Directory.GetFiles(Path.Combine(Root, "WoServiceControl", "bin", "Debug", "net48")))
                 File.Copy(file, Path.Combine(ControlFolder, Path.GetFileName(file)));
             File.WriteAllText(Path.Combine(ControlFolder, "ServerConnection.txt"), string.Empty);
             Start("mono-service", Path.Combine(ControlFolder, "WoServiceControl.exe"), null, null, $"--no-daemon -l:{ControlFolder}/service.lock -d:{ControlFolder}");
@@ -111,7 +111,7 @@ namespace BackEnd.Tests
         public static string NewDatabase()
         {
             var database = "Db" + Guid.NewGuid().ToString("N");
-            Exec(database, File.ReadAllText(Path.Combine(Root, "003_BelroLio", "src", "Schema.sql")));
+            Exec(database, File.ReadAllText(Path.Combine(Root, "BelroLio", "Schema.sql")));
             return database;
         }
 

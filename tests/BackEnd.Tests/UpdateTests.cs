@@ -22,7 +22,7 @@ namespace BackEnd.Tests
         {
             _standIns = standIns;
             // The server's objects database is shared by the tests: its tables are made once.
-            try { StandIns.Exec(Objects, File.ReadAllText(Path.Combine(StandIns.Root, "003_BelroLio", "src", "Schema.sql"))); }
+            try { StandIns.Exec(Objects, File.ReadAllText(Path.Combine(StandIns.Root, "BelroLio", "Schema.sql"))); }
             catch (SqlException) { }
         }
 
