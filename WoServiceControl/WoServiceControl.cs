@@ -23,8 +23,7 @@ namespace WoServiceControl
         public static double GetIntervalTime()
         {
             // A missing key converts to 0.
-            var timeInterval = Convert.ToDouble(ConfigurationManager.AppSettings["MN0001"]);
-            return timeInterval;
+            return Convert.ToDouble(ConfigurationManager.AppSettings["MN0001"]);
         }
 
         public static bool GetRunOnAllInstances()
@@ -37,8 +36,7 @@ namespace WoServiceControl
 
         public static double GetIntervalTimeStatics()
         {
-            var timeInterval = Convert.ToDouble(ConfigurationManager.AppSettings["MN0004"]);
-            return timeInterval;
+            return Convert.ToDouble(ConfigurationManager.AppSettings["MN0004"]);
         }
 
         public static bool GetLogService()

@@ -57,9 +57,9 @@ namespace DalnoLin.Logic
                         newversion = servicesClient.GetLatestVersionTypeSaveVersion(Typeupdate, license, versionexe);
                     }
                 }
-                catch (Exception r)
+                catch (Exception ex)
                 {
-                    Utilities.SetLogText("Error : " + r);
+                    Utilities.SetLogText("Error : " + ex);
 
                     using (
                         var servicesClient =
@@ -239,9 +239,9 @@ namespace DalnoLin.Logic
         {
             var wmiQuery = new WqlObjectQuery($"SELECT * FROM Win32_Service WHERE Name = '{serviceName}'");
             using (var searcher = new ManagementObjectSearcher(wmiQuery))
-            using (var tt = searcher.Get())
+            using (var results = searcher.Get())
             {
-                foreach (var o in tt)
+                foreach (var o in results)
                 {
                     var queryObj = (ManagementObject) o;
                     var output = queryObj.GetPropertyValue("PathName").ToString();

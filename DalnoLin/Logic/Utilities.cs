@@ -11,8 +11,7 @@ namespace DalnoLin.Logic
 
         public static double GetIntervalTime()
         {
-            var e = Convert.ToDouble(ConfigurationManager.AppSettings["MN0001"]);
-            return e;
+            return Convert.ToDouble(ConfigurationManager.AppSettings["MN0001"]);
         }
 
         public static bool RemoveLogConfiguration()

@@ -8,19 +8,17 @@ namespace BelroLio.Repository
     public class Connection
     {
         private static readonly string Dbuser = ConfigurationManager.AppSettings["Db.User"];
-        private static readonly string DbPasssord = ConfigurationManager.AppSettings["Db.Password"];
+        private static readonly string DbPassword = ConfigurationManager.AppSettings["Db.Password"];
         private const string Dbconex = @"Data Source={0};User ID={1};Password={2};Initial Catalog={3}";
         public static string PwdObjectsDatabase = ConfigurationManager.AppSettings["Db.PwdObjectsDatabase"];
         public const string ObjectsDatabase = "WoObjects";
         public string GetMasterConnection(string server)
         {
-            var s = string.Format(Dbconex, server, Dbuser, DbPasssord, "master");
-            return s;
+            return string.Format(Dbconex, server, Dbuser, DbPassword, "master");
         }
         public string GetDatabaseConnection(string server, string database)
         {
-            var s = string.Format(Dbconex, server, Dbuser, DbPasssord, database);
-            return s;
+            return string.Format(Dbconex, server, Dbuser, DbPassword, database);
         }
     }
 }

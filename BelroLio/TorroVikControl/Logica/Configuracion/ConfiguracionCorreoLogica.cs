@@ -24,14 +24,11 @@ namespace TorroVikControl.Logica.Configuracion
         {
             try
             {
-                var resultadoAccion = new ResultadoAccion<ConfiguracionCorreo> { Error = false, Resultado = _configuracionCorreoService.GetConfiguracion(idCorreo, connectionString) };
-                return resultadoAccion;
+                return new ResultadoAccion<ConfiguracionCorreo> { Error = false, Resultado = _configuracionCorreoService.GetConfiguracion(idCorreo, connectionString) };
             }
             catch (Exception)
             {
-                var resultadoAccion = new ResultadoAccion<ConfiguracionCorreo> { Error = true , Mensaje = "Hubo un erro al consular, por favor intente mas tarde"};
-
-                return resultadoAccion;
+                return new ResultadoAccion<ConfiguracionCorreo> { Error = true , Mensaje = "Hubo un erro al consular, por favor intente mas tarde"};
             }
         }
 

@@ -41,14 +41,12 @@ namespace TorroVikControl.Logica.Constante
         {
             try
             {
-                var resultadoMinMaxBodega = new ResultadoAccion<ConstanteCT> { Error = false, Resultado = _constanteRepositorio.GetConstanteByCodConstante(connectionString, codConstante) };
-                return resultadoMinMaxBodega;
+                return new ResultadoAccion<ConstanteCT> { Error = false, Resultado = _constanteRepositorio.GetConstanteByCodConstante(connectionString, codConstante) };
             }
             catch (Exception e)
             {
                 WoUpdateLogic.SaveToLog(string.Format("Error al obtener constantes en el recordatorio. {0}.", e));
-                var resultadoMinMaxBodega = new ResultadoAccion<ConstanteCT> { Error = true, Mensaje = "Error" };
-                return resultadoMinMaxBodega;
+                return new ResultadoAccion<ConstanteCT> { Error = true, Mensaje = "Error" };
             }
         }
 

@@ -38,15 +38,12 @@ namespace TorroVikControl.Logica.Contrato
         {
             try
             {
-                var resultadoAccion = new ResultadoAccion<List<NContratoCT>> { Error = false, Resultado = _repositorioNContrato.GetNContratosByFPPByEmpresa(numDiasAnticipacion, connectionString, idEmpresa) };
-                return resultadoAccion;
+                return new ResultadoAccion<List<NContratoCT>> { Error = false, Resultado = _repositorioNContrato.GetNContratosByFPPByEmpresa(numDiasAnticipacion, connectionString, idEmpresa) };
             }
             catch (Exception ex)
             {
                 WoUpdateLogic.SaveToLog(string.Format("Error al obtener datos de fin periodo de pruebas: {0}", ex));
-                var resultadoAccion = new ResultadoAccion<List<NContratoCT>> { Error = true, Mensaje = "Error"};
-
-                return resultadoAccion;
+                return new ResultadoAccion<List<NContratoCT>> { Error = true, Mensaje = "Error"};
             }
         }
 
@@ -60,15 +57,12 @@ namespace TorroVikControl.Logica.Contrato
         {
             try
             {
-                var resultadoAccion = new ResultadoAccion<List<NContratoCT>> { Error = false, Resultado = _repositorioNContrato.GetNContratosByFFCByEmpresa(numDiasAnticipacion, connectionString, idEmpresa) };
-                return resultadoAccion;
+                return new ResultadoAccion<List<NContratoCT>> { Error = false, Resultado = _repositorioNContrato.GetNContratosByFFCByEmpresa(numDiasAnticipacion, connectionString, idEmpresa) };
             }
             catch (Exception ex)
             {
                 WoUpdateLogic.SaveToLog(string.Format("Error al obtener datos de fin de contratos: {0}", ex));
-                var resultadoAccion = new ResultadoAccion<List<NContratoCT>> { Error = true, Mensaje = "Error" };
-
-                return resultadoAccion;
+                return new ResultadoAccion<List<NContratoCT>> { Error = true, Mensaje = "Error" };
             }
         }
 
