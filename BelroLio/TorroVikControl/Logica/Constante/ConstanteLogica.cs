@@ -1,6 +1,7 @@
 using System;
 using BelroLio.Logic.WoUpdateObjects;
 using TorroVikControl.CustomType.Constante;
+using TorroVikControl.CustomType.Enumeraciones;
 using TorroVikControl.Logica.ResultAction;
 using TorroVikControl.Repositorio.Constante;
 
@@ -37,7 +38,7 @@ namespace TorroVikControl.Logica.Constante
         /// <param name="codConstante">Código de la constante que se quiere consultar</param>
         /// <param name="connectionString">Cadena de conexion</param>
         /// <returns></returns>
-        public ResultadoAccion<ConstanteCT> GetConstanteByCodConstante(string connectionString, int codConstante = 37100)
+        public ResultadoAccion<ConstanteCT> GetConstanteByCodConstante(string connectionString, int codConstante = (int)Enumeracion.EnumConstantes.Const_Min_Max_Bodega)
         {
             try
             {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BelroLio.Logic.WoUpdateObjects;
 using TorroVikControl.CustomType.Contrato;
+using TorroVikControl.CustomType.Enumeraciones;
 using TorroVikControl.CustomType.Recordatorio;
 using TorroVikControl.Logica.Configuracion;
 using TorroVikControl.Logica.Mail;
@@ -78,11 +79,11 @@ namespace TorroVikControl.Logica.Contrato
             var empresa = listaConfiguracion.Where(c => c.RecordatorioTipo.IdRecordatorioTipo == idRecordatorioTipo).Select(c => c.Empresa.IdEmpresa).FirstOrDefault();
 
             //Fin periodo de prueba
-            if (idRecordatorioTipo == 4)            
-                return GetNContratosByFPPByEmpresa(Convert.ToInt32(listaConfiguracion.Where(c => c.RecordatorioTipo.IdRecordatorioTipo == idRecordatorioTipo).Select(c => c.NumDias).FirstOrDefault()), connectionString, empresa);
+            if (idRecordatorioTipo == (int)Enumeracion.EnumTipoRecordatorio.FinPeriodoPrueba)            
+                return GetNContratosByFPPByEmpresa(listaConfiguracion.Where(c => c.RecordatorioTipo.IdRecordatorioTipo == idRecordatorioTipo).Select(c => c.NumDias).FirstOrDefault(), connectionString, empresa);
             
             //fin contrato
-                return GetNContratosByFFCByEmpresa(Convert.ToInt32(listaConfiguracion.Where(c => c.RecordatorioTipo.IdRecordatorioTipo == idRecordatorioTipo).Select(c => c.NumDias).FirstOrDefault()), connectionString, empresa);                          
+                return GetNContratosByFFCByEmpresa(listaConfiguracion.Where(c => c.RecordatorioTipo.IdRecordatorioTipo == idRecordatorioTipo).Select(c => c.NumDias).FirstOrDefault(), connectionString, empresa);                          
 
         }
 
@@ -111,10 +112,9 @@ namespace TorroVikControl.Logica.Contrato
                     {
                         //color de fonde de fila
                         var bgcolor = rl.BgColor;
-                        var fecha = string.Empty;
 
                         //valida que fecha se debe mostrar
-                        fecha = idRecordatorioTipo == 4 ? dato.FinPeriodoPrueba : dato.FechaFinalContrato;
+                        var fecha = idRecordatorioTipo == (int)Enumeracion.EnumTipoRecordatorio.FinPeriodoPrueba ? dato.FinPeriodoPrueba : dato.FechaFinalContrato;
 
                         //Fecha formateada
                         var strFormatoFecha = String.Format(@"{0} {1} {2} {3} {4} {5}",
@@ -134,7 +134,7 @@ namespace TorroVikControl.Logica.Contrato
                             " ", nomApellidos, strFormatoFecha, " ");
                     }
 
-                    var numTemplate = idRecordatorioTipo == 4 ? 37512 : 37511;
+                    var numTemplate = idRecordatorioTipo == (int)Enumeracion.EnumTipoRecordatorio.FinPeriodoPrueba ? (int)Enumeracion.EnumPlantillas.FinPeriodoPrueba : (int)Enumeracion.EnumPlantillas.FinContratoPlantilla;
 
                     //reemplazar valores para el template
                     var mensajeBuilderMail = mailLogica.ReplaceParamsMailTemplate(new Dictionary<string, string> { { "content", content }, { "empresa", empresa } }, numTemplate, connectionString, listaNContrato.Count >= 20);
