@@ -37,8 +37,8 @@ namespace BelroLio.Logic.Correos
                     TorroVikControl.Logica.Conexion.ConexionLogica connection = new TorroVikControl.Logica.Conexion.ConexionLogica();
                     string cnx = connection.GetConexion(server, database);
                     //CONSULTAR  CONFIGURACION.
-                    TorroVikControl.Repositorio.Configuracion.ConfiguracionCorreoRepositorio ouvConfiguracion = new TorroVikControl.Repositorio.Configuracion.ConfiguracionCorreoRepositorio();
-                    var Conf = ouvConfiguracion.GetConfiguracion(emisor, cnx);
+                    TorroVikControl.Repositorio.Configuracion.ConfiguracionCorreoRepositorio configuracionRepositorio = new TorroVikControl.Repositorio.Configuracion.ConfiguracionCorreoRepositorio();
+                    var Conf = configuracionRepositorio.GetConfiguracion(emisor, cnx);
                     SaveToLog(string.Format("ConfiguracionCorreo: " + Conf.CorreoOrigen));
                     SaveToLog(string.Format("to: " + to));
                     SaveToLog(string.Format("subject: " + subject));

@@ -16,17 +16,17 @@ namespace TorroVikControl.CustomType.Recordatorio
 
         public static string ToUpperCase(string name)
         {
-            string[] array = name.Split(' ');
-            string text = string.Empty;
-            for (int i = 0; i < array.Length; i++)
+            string[] palabras = name.Split(' ');
+            string resultado = string.Empty;
+            for (int i = 0; i < palabras.Length; i++)
             {
-                if (array[i] != "")
+                if (palabras[i] != "")
                 {
-                    string text2 = array[i];
-                    text = text + char.ToUpper(text2[0]).ToString() + text2.Substring(1, text2.Length - 1) + " ";
+                    string palabra = palabras[i];
+                    resultado = resultado + char.ToUpper(palabra[0]).ToString() + palabra.Substring(1, palabra.Length - 1) + " ";
                 }
             }
-            return text.TrimEnd();
+            return resultado.TrimEnd();
         }
         public static Dictionary<string, string> Errores = new Dictionary<string, string>();
 
