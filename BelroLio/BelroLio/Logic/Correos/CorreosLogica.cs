@@ -95,7 +95,7 @@ namespace BelroLio.Logic.Correos
                         for (int j = 0; j < DestinosTemp.Length; j++)
                         {
 
-                            new List<string> { DestinosTemp[j] }.ForEach(m => correos.To.Add(m));
+                            correos.To.Add(DestinosTemp[j]);
                         }
 
                         var adjuntosTemp = repository.GetAdjuntosDestino(adjuntos[i]);
@@ -104,7 +104,7 @@ namespace BelroLio.Logic.Correos
                         {
                             if (!adjuntosTemp[j].Equals(""))
                             {
-                                new List<string> { adjuntosTemp[j] }.ForEach(n => correos.Attachments.Add(new Attachment(n)));
+                                correos.Attachments.Add(new Attachment(adjuntosTemp[j]));
                             }
                         }
 
