@@ -80,9 +80,9 @@ namespace BelroLio
         /// </summary>
         public void ExternalUpdateObjects()
         {
-            using (WoUpdateLogic woObjectLogic = new WoUpdateLogic())
+            using (WoUpdateLogic woUpdateLogic = new WoUpdateLogic())
             {
-                woObjectLogic.StartUpdate();
+                woUpdateLogic.StartUpdate();
             }
         }
 
@@ -142,9 +142,9 @@ namespace BelroLio
         /// </summary>
         public void IniciarActualizacion()
         {
-            using (WoUpdateLogic woObjectLogic = new WoUpdateLogic())
+            using (WoUpdateLogic woUpdateLogic = new WoUpdateLogic())
             {
-                woObjectLogic.StartUpdate();
+                woUpdateLogic.StartUpdate();
             }
         }
 

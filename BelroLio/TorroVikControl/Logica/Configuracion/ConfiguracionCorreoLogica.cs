@@ -7,11 +7,11 @@ namespace TorroVikControl.Logica.Configuracion
 {
     public class ConfiguracionCorreoLogica                                             
     {
-        private readonly ConfiguracionCorreoRepositorio _configuracionCorreoService;
+        private readonly ConfiguracionCorreoRepositorio _configuracionCorreoRepositorio;
 
         public ConfiguracionCorreoLogica()
         {
-            _configuracionCorreoService = new ConfiguracionCorreoRepositorio();
+            _configuracionCorreoRepositorio = new ConfiguracionCorreoRepositorio();
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace TorroVikControl.Logica.Configuracion
         {
             try
             {
-                return new ResultadoAccion<ConfiguracionCorreo> { Error = false, Resultado = _configuracionCorreoService.GetConfiguracion(idCorreo, connectionString) };
+                return new ResultadoAccion<ConfiguracionCorreo> { Error = false, Resultado = _configuracionCorreoRepositorio.GetConfiguracion(idCorreo, connectionString) };
             }
             catch (Exception)
             {

@@ -103,7 +103,7 @@ namespace TorroVikControl.Logica.Contrato
                 {
                     var mailLogica = new MailLogica();
                     var configuracionCorreoLogica = new ConfiguracionCorreoLogica();
-                    var rl = new RecordatorioLogica();
+                    var recordatorioLogica = new RecordatorioLogica();
 
                     var content = "";
                     var empresa = listaNContrato.Select(c => c.Tercero.Empresa.Empresa).FirstOrDefault();
@@ -111,7 +111,7 @@ namespace TorroVikControl.Logica.Contrato
                     foreach (var dato in listaNContrato)
                     {
                         //color de fonde de fila
-                        var bgcolor = rl.BgColor;
+                        var bgcolor = recordatorioLogica.BgColor;
 
                         //valida que fecha se debe mostrar
                         var fecha = idRecordatorioTipo == (int)Enumeracion.EnumTipoRecordatorio.FinPeriodoPrueba ? dato.FinPeriodoPrueba : dato.FechaFinalContrato;
