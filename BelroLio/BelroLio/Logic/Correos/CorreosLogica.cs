@@ -1,6 +1,5 @@
 using BlowFishCS;
 using System;
-using System.Collections.Generic;
 using System.Text;
 using System.Net;
 using System.Net.Mail;
